@@ -20,5 +20,5 @@ public class ShapeTests
 
     [Fact]
     public void EqualAreasAreNeitherLessNorGreater()
-        => Assert.Equal((false, false), Compare(new Rectangle(1, 4), new Circle(2)));
+        => Assert.Equal((false, false), Compare(new Rectangle(Math.PI, 4), new Circle(2)));
 }

@@ -6,7 +6,7 @@ public class Circle : IShape
     {
         _r = r;
     }
-    public double CalculateArea() => _r*_r;
+    public double CalculateArea() => Math.PI*_r*_r;
     /// <summary>
     /// Static, so one setting is shared by every circle; it starts as blue.
     /// </summary>
