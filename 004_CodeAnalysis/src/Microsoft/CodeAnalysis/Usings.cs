@@ -15,6 +15,6 @@ namespace System.Runtime.CompilerServices
     {
         public readonly int Version;
 
-        public RefSafetyRulesAttribute(int d) => this.Version = d;
+        public RefSafetyRulesAttribute(int version) => this.Version = version;
     }
 }
